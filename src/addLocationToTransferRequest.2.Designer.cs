@@ -1,0 +1,16 @@
+using DAL.Workflow.ApplicationContext;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
+
+#nullable disable
+
+namespace Migrations.Workflow.Migrations
+{
+    [DbContext(typeof(WorkflowContext))]
+    [Migration("20250429134451_addLocationToTransferRequest")]
+    public partial class addLocationToTransferRequest : Microsoft.EntityFrameworkCore.Migrations.Migration
+    {
+    }
+}
