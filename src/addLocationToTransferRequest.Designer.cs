@@ -5,11 +5,13 @@ using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
 using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 
+#nullable disable
+
 namespace Migrations.Workflow.Migrations
 {
     [DbContext(typeof(WorkflowContext))]
     [Migration("20250429134451_addLocationToTransferRequest")]
-    public partial class addLocationToTransferRequest
+    public partial class addLocationToTransferRequest : Microsoft.EntityFrameworkCore.Migrations.Migration
     {
     }
 }

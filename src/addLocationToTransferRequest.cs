@@ -1,0 +1,17 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace Migrations.Workflow.Migrations
+{
+    public partial class addLocationToTransferRequest
+    {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.AddColumn<string>(
+                name: "Location",
+                table: "TransferRequests",
+                nullable: true);
+        }
+    }
+}
