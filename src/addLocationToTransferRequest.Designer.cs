@@ -11,7 +11,7 @@ namespace Migrations.Workflow.Migrations
 {
     [DbContext(typeof(WorkflowContext))]
     [Migration("20250429134451_addLocationToTransferRequest")]
-    public partial class addLocationToTransferRequest : Microsoft.EntityFrameworkCore.Migrations.Migration
+    public partial class addLocationToTransferRequest : Migration
     {
     }
 }
