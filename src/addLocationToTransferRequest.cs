@@ -1,7 +1,5 @@
 using Microsoft.EntityFrameworkCore.Migrations;
 
-#nullable disable
-
 namespace Migrations.Workflow.Migrations
 {
     public partial class addLocationToTransferRequest
